@@ -13,13 +13,7 @@ namespace WcfEntitiesSample.Web.Services
         [OperationContract]
         public WcfEntitiesSample.Model.Product GetProductByID(int id)
         {
-            // Any int is accepted; every call builds a new record where only ProductID echoes the
-            // id.
-            WcfEntitiesSample.Model.Product item = new WcfEntitiesSample.Model.Product();
-            item.ProductID = id;
-            item.Name = "BB Ball Bearing";
-            item.InventoryCount = 1109;
-            item.Description = "";
+            WcfEntitiesSample.Model.Product item = new WcfEntitiesSample.Model.ProductManager().GetProductById(id);
 
             return item;
         }                
