@@ -24,6 +24,7 @@ namespace WcfEntitiesSample.Tests
             Assert.Equal(20.35m, product.Weight);
             Assert.Equal("Top-of-the-line competition mountain bike", product.Description);
             Assert.Equal(732, new ProductManager().GetProductById(1).InventoryCount);
+            Assert.Null(new ProductManager().GetProductById(999));
         }
 
         [Fact]

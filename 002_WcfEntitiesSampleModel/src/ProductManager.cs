@@ -26,24 +26,25 @@ namespace WcfEntitiesSample.Model
             IEnumerable<Product> products = null;
 
             // Context object
-            var ctx = new AdventureWorks2008R2Entities();
+            using (var ctx = new AdventureWorks2008R2Entities())
+            {
+                // Query and convert to List<Product>
+                products = ctx.vProductProductInventories.Where(prod => prod.ProductID == productID)
+                                                         .Select(p => new Product()
+                                                         {
+                                                             ProductID = p.ProductID,
+                                                             Name = p.Name,
+                                                             InventoryCount = p.InventoryCount,
+                                                             Color = p.Color,
+                                                             Size = p.Size,
+                                                             Weight = p.Weight,
+                                                             Style = p.Style,
+                                                             Description = p.Description
+                                                         });
 
-            // Query and convert to List<Product>
-            products = ctx.vProductProductInventories.Where(prod => prod.ProductID == productID)
-                                                     .Select(p => new Product()
-                                                     {
-                                                         ProductID = p.ProductID,
-                                                         Name = p.Name,
-                                                         InventoryCount = p.InventoryCount,
-                                                         Color = p.Color,
-                                                         Size = p.Size,
-                                                         Weight = p.Weight,
-                                                         Style = p.Style,
-                                                         Description = p.Description
-                                                     });
-
-            // Return first product in list
-            return (products.ToList())[0];
+                // Return first product in list, or null when no product has this ID
+                return products.ToList().FirstOrDefault();
+            }
         }
 
         #endregion
@@ -60,23 +61,24 @@ namespace WcfEntitiesSample.Model
             IEnumerable<Product> products = null;
 
             // Context object
-            var ctx = new AdventureWorks2008R2Entities();
-
-            // Query and convert to List<Product>
-            products = ctx.vProductProductInventories.Select(p => new Product()
+            using (var ctx = new AdventureWorks2008R2Entities())
             {
-                ProductID = p.ProductID,
-                Name = p.Name,
-                InventoryCount = p.InventoryCount,
-                Color = p.Color,
-                Size = p.Size,
-                Weight = p.Weight,
-                Style = p.Style,
-                Description = p.Description
-            });
+                // Query and convert to List<Product>
+                products = ctx.vProductProductInventories.Select(p => new Product()
+                {
+                    ProductID = p.ProductID,
+                    Name = p.Name,
+                    InventoryCount = p.InventoryCount,
+                    Color = p.Color,
+                    Size = p.Size,
+                    Weight = p.Weight,
+                    Style = p.Style,
+                    Description = p.Description
+                });
 
-            // Return a copy of the collection
-            return products.ToList();
+                // Return a copy of the collection
+                return products.ToList();
+            }
         }
 
         #endregion
@@ -91,10 +93,11 @@ namespace WcfEntitiesSample.Model
         public void UpdateProductName(int productID, string name)
         {
             // Context object
-            var ctx = new AdventureWorks2008R2Entities();
-
-            // Stored Procedure Call to Update Product
-            ctx.prProductUpdate(productID, name);
+            using (var ctx = new AdventureWorks2008R2Entities())
+            {
+                // Stored Procedure Call to Update Product
+                ctx.prProductUpdate(productID, name);
+            }
         }
 
         #endregion
