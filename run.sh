@@ -16,10 +16,10 @@ DROP ROLE IF EXISTS adventureworks;
 CREATE ROLE adventureworks LOGIN PASSWORD 'adventureworks';
 CREATE DATABASE adventureworks OWNER adventureworks;
 SQL
-PGPASSWORD=adventureworks psql -q -h 127.0.0.1 -U adventureworks -v ON_ERROR_STOP=1 -f 002_WcfEntitiesSampleModel/AdventureWorks.sql
+PGPASSWORD=adventureworks psql -q -h 127.0.0.1 -U adventureworks -v ON_ERROR_STOP=1 -f WcfEntitiesSample.Model/AdventureWorks.sql
 if [ "${1:-}" = start ]; then
-    dotnet build 001_WcfEntitiesSampleWebServices
-    cd 001_WcfEntitiesSampleWebServices
+    dotnet build WcfEntitiesSample.Web.Services
+    cd WcfEntitiesSample.Web.Services
     sed "s|ROOT|$PWD|" nginx.conf > /tmp/adventureworks-nginx.conf
     nginx -s stop -c /tmp/adventureworks-nginx.conf 2>/dev/null || true
     nginx -c /tmp/adventureworks-nginx.conf
