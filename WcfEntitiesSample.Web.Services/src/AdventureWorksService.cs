@@ -13,9 +13,7 @@ namespace WcfEntitiesSample.Web.Services
         [OperationContract]
         public WcfEntitiesSample.Model.Product GetProductByID(int id)
         {
-            WcfEntitiesSample.Model.Product item = new WcfEntitiesSample.Model.ProductManager().GetProductById(id);
-
-            return item;
+            return new WcfEntitiesSample.Model.ProductManager().GetProductById(id);
         }                
     }
 }
